@@ -9,6 +9,7 @@ using BraroVo.Properties;
 using S7.Net;
 using EvraRia;
 using System.Data.OleDb;
+using System.Configuration;
 
 namespace BraroVo
 {
@@ -16,8 +17,8 @@ namespace BraroVo
     {
         #region Khai báo
         /// <summary>
-        /// The Access file is read from this fixed path, and constr is built from it once, when the
-        /// form is created.
+        /// The Access file is read from this path, which Program sets from the DuongDanCSDL setting,
+        /// and constr is built from it once, when the form is created.
         /// </summary>
         public static string path = @"D:\Database\DuLieuMayIn.accdb";
         public string constr = $@"Provider=Microsoft.ACE.OLEDB.12.0;Data Source={path}";
@@ -417,7 +418,6 @@ namespace BraroVo
 
                             //Chỉ ra có bao nhiêu lỗi có thể xóa - bao nhiêu lỗi không thể xóa
                             int demXoaLoi = 0; //Biến này dùng để dếm xem có bao nhiêu "1"
-                            // A flag of 0 overwrites the warning header text set just above.
                             for (int j = 3; j < words.Length; j += 3) // j bắt đầu ở 3 là vì bắt đầu vị trị "0"
                             {
                                 int del = int.Parse(words[j].ToString());
@@ -427,19 +427,17 @@ namespace BraroVo
                                 }
                                 else
                                 {
-                                    lblWarnning.Text = $"Các lỗi có thể xóa";
-                                    lblWarnning.BackColor = Color.FromArgb(205, 68, 68);
-                                    lblWarnning.Enabled = true;
+                                    lblXoaCanhBao.Text = $"Các lỗi có thể xóa";
+                                    lblXoaCanhBao.BackColor = Color.FromArgb(205, 68, 68);
+                                    btnXoaCanhBao.Enabled = true;
 
                                 }
                             }
-                            // This writes to the fault-clear label and button, not to the warning
-                            // ones.
                             if (demXoaLoi > 1)
                             {
-                                lblXoaLoi.Text = "Có " + demXoaLoi.ToString() + "lỗi không thể Xóa";
-                                lblXoaLoi.BackColor = Color.FromArgb(205, 68, 68);
-                                btnXoaLoi.Enabled = false;
+                                lblXoaCanhBao.Text = "Có " + demXoaLoi.ToString() + "lỗi không thể Xóa";
+                                lblXoaCanhBao.BackColor = Color.FromArgb(205, 68, 68);
+                                btnXoaCanhBao.Enabled = false;
                             }
                         }
                         else
@@ -563,13 +561,14 @@ namespace BraroVo
 
         private void frmMain_Load(object sender, EventArgs e)
         {
-            // Printer address and port are fixed here. GJL is sent straight after StartClient, so
-            // it assumes the connection is up by then.
-            vj2361.ip = "192.168.0.5";
+            // Printer address comes from the DiaChiMayIn setting and the port is fixed here. GJL is
+            // sent straight after StartClient, so it assumes the connection is up by then.
+            vj2361.ip = ConfigurationManager.AppSettings["DiaChiMayIn"];
             vj2361.port =3002;
             vj2361.StartClient();
             vj2361.Send("GJL\r"); //Kết nối xong là sẽ gửi GetJobList
             ovalLabel();
+            txtPLC.Text = ConfigurationManager.AppSettings["DiaChiPLC"];
             // Customer codes must be loaded before setupThongSoPLC and the start button can use
             // them.
             taiMaKH();
@@ -776,6 +775,7 @@ namespace BraroVo
                         if (f.txtTenDangNhap.Text.Trim() == "belsavia" && f.txtMatKhau.Text.Trim() == "1111")
                         {
                             txtPLC.Visible = true;
+                            txtPLC.Enabled = true;
                             dangnhapthanhcong = true;
                             this.btnDSKhachHang.Enabled = true;
                             this.grpUpdateThongSoPlc.Enabled = true;
