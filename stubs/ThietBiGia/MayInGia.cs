@@ -20,8 +20,7 @@ namespace ThietBiGia
         public readonly List<string> DanhSachJob;
         /// <summary>Faults and warnings: id, flag (0 can be cleared, 1 cannot), text.</summary>
         public readonly List<string[]> Loi = new List<string[]>(), CanhBao = new List<string[]>();
-        /// <summary>The texts of the last JDA, and every command received, in order.</summary>
-        public string NoiDung = "";
+        /// <summary>Every command received, in order (a JDA's texts among them).</summary>
         public readonly List<string> DaNhan = new List<string>();
 
         TcpListener listener;
@@ -126,7 +125,6 @@ namespace ThietBiGia
                     case "GJN":
                         return $"JOB|{JobDangChon}|";
                     case "JDA":
-                        NoiDung = lenh.Substring(4);
                         return "ACK";
                     case "CAF":
                         return Xoa(Loi);

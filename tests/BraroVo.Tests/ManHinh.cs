@@ -110,9 +110,9 @@ namespace BraroVo.Tests
             }
         }
 
-        /// <summary>Waits until the printer has received the command (again, after the count given).</summary>
-        public void ChoMayIn(string lenh, int daCo = 0) =>
-            Cho(() => DaNhan().Count(l => l == lenh) > daCo, $"printer never got {lenh}, only {string.Join(" ", DaNhan())}");
+        /// <summary>Waits until the printer has received the command.</summary>
+        public void ChoMayIn(string lenh) =>
+            Cho(() => DaNhan().Contains(lenh), $"printer never got {lenh}, only {string.Join(" ", DaNhan())}");
 
         public uint MD(int b) => (uint)(Plc.M[b] << 24 | Plc.M[b + 1] << 16 | Plc.M[b + 2] << 8 | Plc.M[b + 3]);
 
