@@ -662,6 +662,7 @@ namespace BraroVo
             frmLichSuIn f = new frmLichSuIn();
             
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>
@@ -790,6 +791,7 @@ namespace BraroVo
                         MessageBox.Show("Không được để trống tên đăng nhập và mật khẩu");
                     }
                 }
+                f.Dispose();
             }
             else
             {
@@ -936,6 +938,7 @@ namespace BraroVo
         {
             DSKhachHang f = new DSKhachHang();
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>

@@ -154,7 +154,9 @@ namespace BraroVo.Tests
 
                 m.MayIn.Them("F|500|1|Hỏng đầu in");
                 m.Bam("btnXoaLoi");
+                // The CAW above was answered ACK, so _XoaCanhBao is still set: the one ERR brings up both boxes.
                 Assert.Equal("Lỗi không thể xóa", m.DongThongBao());
+                Assert.Equal("Cảnh báo không thể xóa", m.DongThongBao());
             }
         }
 
@@ -212,8 +214,10 @@ namespace BraroVo.Tests
                 Assert.Equal("Không được để trống tên đăng nhập và mật khẩu", m.DongThongBao());
                 Assert.False(m.Bat("btnDSKhachHang"));
 
-                m.DangNhap("belsavia", "1111");
+                Form f = m.DangNhap("belsavia", "1111");
                 Assert.True(m.Bat("btnDSKhachHang") && m.Bat("grpUpdateThongSoPlc") && m.Bat("txtPLC"));
+                // A dialog left undisposed is finalised at exit, after GDI+ is gone, and Mono crashes.
+                Assert.True(m.Doc(() => f.IsDisposed));
                 Assert.True(m.Doc(() => m.Tim<TextBox>("txtPLC").Visible));
 
                 m.Bam("btnDangNhap");
@@ -263,6 +267,7 @@ namespace BraroVo.Tests
                 Assert.Equal(new[] { "KH02", "KH03" }, new AccessData().laymaKH());
 
                 m.Lam(f.Close);
+                m.Cho(() => f.IsDisposed, "DSKhachHang disposed once closed");
                 m.Nhan("cbbMaKH");
                 m.Cho(() => m.Tim<ComboBox>("cbbMaKH").Items.Contains("KH03"), "cbbMaKH reloads the new code");
             }
@@ -282,6 +287,8 @@ namespace BraroVo.Tests
                 string[] dong = m.Doc(() => ((ListView)f.Controls.Find("lvLichSuIn", true)[0]).Items.Cast<ListViewItem>()
                     .Select(i => i.SubItems[1].Text + "=" + i.SubItems[2].Text).ToArray());
                 Assert.Equal(new[] { "KH02=7", "KH01=5" }, dong);
+                m.Lam(f.Close);
+                m.Cho(() => f.IsDisposed, "frmLichSuIn disposed once closed");
             }
         }
 

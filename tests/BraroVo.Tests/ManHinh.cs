@@ -116,10 +116,17 @@ namespace BraroVo.Tests
 
         public uint MD(int b) => (uint)(Plc.M[b] << 24 | Plc.M[b + 1] << 16 | Plc.M[b + 2] << 8 | Plc.M[b + 3]);
 
+        /// <summary>
+        /// The visible forms of this window's UI thread only (run it there): under Mono OpenForms
+        /// lists every thread's, and a box left open by another test must not count here.
+        /// </summary>
+        Form[] CuaSo(string loai) =>
+            Application.OpenForms.Cast<Form>().Where(x => x.GetType().Name == loai && x.Visible && !x.InvokeRequired).ToArray();
+
         public Form ChoHopThoai(string loai)
         {
             Form f = null;
-            Cho(() => (f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == loai && x.Visible)) != null, loai + " did not open");
+            Cho(() => (f = CuaSo(loai).FirstOrDefault()) != null, loai + " did not open");
             return f;
         }
 
@@ -133,9 +140,9 @@ namespace BraroVo.Tests
             return chu;
         }
 
-        public bool CoThongBao() => Doc(() => Application.OpenForms.Cast<Form>().Any(x => x.GetType().Name == "MessageBoxForm" && x.Visible));
+        public bool CoThongBao() => Doc(() => CuaSo("MessageBoxForm").Any());
 
-        public void DangNhap(string ten, string matKhau)
+        public Form DangNhap(string ten, string matKhau)
         {
             Bam("btnDangNhap");
             Form f = ChoHopThoai("frmDangNhap");
@@ -146,6 +153,7 @@ namespace BraroVo.Tests
                 ((Button)f.Controls.Find("btnDangNhap", true)[0]).PerformClick();
             });
             Cho(() => !f.Visible, "login stayed open");
+            return f;
         }
 
         public void Dispose()
