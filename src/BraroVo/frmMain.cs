@@ -138,20 +138,22 @@ namespace BraroVo
                                 errorState = words[2].ToString();
                                 lblCongViecDangChon.Text = words[3].ToString();
                                 lblTotalCount.Text = words[5].ToString();
-                                // A box is counted whenever the batch count differs from what is
-                                // on screen, not by how much it changed. Example: the label shows
-                                // "12" and the reply has "13", so the count goes up by 1. A jump
-                                // to "15" also adds only 1. The label starts at "0", so the first
-                                // reply after a restart counts if the printer's batch count is not
-                                // zero.
+                                // The boxes counted are by how much the batch count rose from
+                                // what is on screen. Example: the label shows "12" and the reply
+                                // has "15", so the count goes up by 3. A lower batch count means
+                                // the printer began a new batch (a new job starts it at 0), so
+                                // all of it counts. The stopped branch keeps the label up to
+                                // date, so a restart does not count old boxes.
                                 if (words[4].ToString().CompareTo(lblBatchCount.Text) != 0)
                                 {
+                                    int batch = int.Parse(words[4]), batchCu = int.Parse(lblBatchCount.Text);
+                                    soluongDaInthanhcong += batch > batchCu ? batch - batchCu : batch;
                                     lblBatchCount.Text = words[4].ToString();
-                                    soluongDaInthanhcong++;
                                     lblSLdain.Text = $"{soluongDaInthanhcong}";
-                                    // This line requires a customer code to be selected.
-                                    // btnChay_Click makes sure one is before _Chay is set.
-                                    toolStripStatusLabel1.Text = $"Hiện đang in được {soluongDaInthanhcong} thùng Mã {cbbMaKH.SelectedItem.ToString()}";
+                                    // No customer code is selected when the printer was already
+                                    // running at start-up (state 3 of the stopped branch sets
+                                    // _Chay); the code is then left blank.
+                                    toolStripStatusLabel1.Text = $"Hiện đang in được {soluongDaInthanhcong} thùng Mã {cbbMaKH.SelectedItem}";
                                     // timer1 (50 ms) sends the next GST. While running, every STS
                                     // reply schedules another poll, and that keeps the count live.
                                     timer1.Start();
@@ -240,6 +242,7 @@ namespace BraroVo
                                 errorState = words[2].ToString();
                                 lblCongViecDangChon.Text = words[3].ToString();
                                 lblTotalCount.Text = words[5].ToString();
+                                lblBatchCount.Text = words[4].ToString();
                                 switch (overallState)
                                 {
                                     case "0":
@@ -369,9 +372,9 @@ namespace BraroVo
 
                                     }                                  
                                  }
-                                // The override applies only when two or more flags are 1. A single
-                                // flag of 1 leaves the button as the loop left it.
-                                if(demXoaLoi>1)
+                                // Any flag of 1 overrides what the loop left: the button is
+                                // disabled.
+                                if(demXoaLoi>0)
                                 {
                                     lblXoaLoi.Text = "Có " + demXoaLoi.ToString() + "lỗi không thể Xóa";
                                     lblXoaLoi.BackColor = Color.FromArgb(205, 68, 68);
@@ -433,7 +436,7 @@ namespace BraroVo
 
                                 }
                             }
-                            if (demXoaLoi > 1)
+                            if (demXoaLoi > 0)
                             {
                                 lblXoaCanhBao.Text = "Có " + demXoaLoi.ToString() + "lỗi không thể Xóa";
                                 lblXoaCanhBao.BackColor = Color.FromArgb(205, 68, 68);
@@ -627,6 +630,7 @@ namespace BraroVo
                 }
                 catch (Exception ex) //Nếu có lỗi thì hiển thị ra màn hình
                 {
+                    conn?.Close(); // đóng cả reader
                     MessageBox.Show("Đã xảy ra lỗi: " + ex.Message);
                 }
             }));
@@ -773,7 +777,7 @@ namespace BraroVo
                 {
                     if (!string.IsNullOrEmpty(f.txtTenDangNhap.Text) && !string.IsNullOrEmpty(f.txtMatKhau.Text))
                     {
-                        if (f.txtTenDangNhap.Text.Trim() == "belsavia" && f.txtMatKhau.Text.Trim() == "1111")
+                        if (f.txtTenDangNhap.Text.Trim() == ConfigurationManager.AppSettings["TenDangNhap"] && f.txtMatKhau.Text.Trim() == ConfigurationManager.AppSettings["MatKhau"])
                         {
                             txtPLC.Visible = true;
                             txtPLC.Enabled = true;
@@ -857,20 +861,20 @@ namespace BraroVo
 
         private void btnResetAlarm_Click(object sender, EventArgs e)
         {
-            // M0.3 is written only when both cylinders are off. Otherwise the call opens the PLC
-            // and does nothing.
+            // M0.3 is written only when both cylinders are off. Otherwise the call opens and
+            // closes the PLC and does nothing else.
             Plc plcXilanh = new Plc(CpuType.S71200, txtPLC.Text.Trim(), 0, 0);
             if (plcXilanh.Open() == ErrorCode.NoError)
             {
                 if (_xilanh1ONOFF == false && _xilanh2ONOFF == false)
                 {
                     plcXilanh.Write("M0.3", 1);
-                    plcXilanh.Close();
                     lblXilanh1.BackColor = Color.DimGray;
                     lblXilanh1.Text = "Xilanh 1\n(đang tắt)";
                     lblXilanh2.BackColor = Color.DimGray;
                     lblXilanh2.Text = "Xilanh 2\n(đang tắt)";
                 }
+                plcXilanh.Close();
             }
         }
 
@@ -943,7 +947,8 @@ namespace BraroVo
 
         /// <summary>
         /// Reads width and delay for the checked box size and writes them to the PLC: width to MD50
-        /// and delay to MD5, as 32-bit values. A value that is not numeric makes int.Parse throw.
+        /// and delay to MD5, as 32-bit values. btnXacNhan_Click_1 saves only whole numbers, so
+        /// int.Parse can read them.
         /// </summary>
         private void setupThongSoPLC()
         {
@@ -1047,11 +1052,17 @@ namespace BraroVo
         }
 
         /// <summary>
-        /// The new values reach the PLC only if the database update reports success (successcmd ==
-        /// 1). The inputs are cleared either way.
+        /// Only whole numbers are saved, because setupThongSoPLC parses them; anything else is
+        /// refused with a message and left in the inputs. The new values reach the PLC only if the
+        /// database update reports success (successcmd == 1). The inputs are cleared either way.
         /// </summary>
         private void btnXacNhan_Click_1(object sender, EventArgs e)
         {
+            if (!int.TryParse(txtWidth.Text.Trim(), out _) || !int.TryParse(txtDelay.Text.Trim(), out _))
+            {
+                MessageBox.Show("WidthPulse và DelayPulse phải là số nguyên");
+                return;
+            }
             //Update thông số Nhỏ nhất, update thông số thì phải vào hàm setupThongSoPLC() để xác nhận
             if (radNho.Checked)
             {

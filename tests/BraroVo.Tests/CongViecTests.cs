@@ -86,12 +86,35 @@ namespace BraroVo.Tests
                 Assert.Equal("Chưa chọn Mã Khách Hàng", m.DongThongBao());
                 Assert.DoesNotContain("PML|STA|", m.DaNhan());
 
+                // The printer's batch count already holds 5 boxes of an earlier run: they are not counted.
+                lock (m.MayIn)
+                    m.MayIn.BatchCount = 5;
+                m.Bam("btnCapnhat");
+                m.Cho(() => m.Chu("lblBatchCount") == "5", "batch count shown while stopped");
                 BatDauIn(m);
-                // Every batch-count change is one box, and a poll with the same count adds none.
-                string[] dem = m.Doc(() => new[] { m.Chu("lblSLdain"), m.Chu("lblBatchCount"), m.Tim<StatusStrip>("statusStrip1").Items[0].Text });
-                Assert.Equal(dem[1], dem[0]);
-                Assert.Equal($"Hiện đang in được {dem[0]} thùng Mã KH01", dem[2]);
+                // A jump of three between two polls is three boxes.
+                int batch;
+                lock (m.MayIn)
+                    batch = m.MayIn.BatchCount += 3;
+                m.Cho(() => int.Parse(m.Chu("lblBatchCount")) >= batch, "jump seen");
+                DemTheoBatchCount(m, 5);
+
+                // A new job sets the printer's batch count back to 0; the next start counts from there.
+                m.Bam("btnDung");
+                m.Lam(() => m.Tim<ComboBox>("cbbCongViec").SelectedIndex = 1);
+                m.Cho(() => m.Chu("lblCongViecDangChon") == "ThungTo", "new job");
+                m.Bam("btnChay");
+                m.Cho(() => m.Chu("lblTrangthaimayin") == "RUNNING" && int.Parse(m.Chu("lblSLdain")) >= 2, "two boxes counted");
+                DemTheoBatchCount(m, 0);
             }
+        }
+
+        /// <summary>The boxes counted are the batch count less what it held at the start.</summary>
+        static void DemTheoBatchCount(ManHinh m, int batchBanDau)
+        {
+            string[] dem = m.Doc(() => new[] { m.Chu("lblSLdain"), m.Chu("lblBatchCount"), m.Tim<StatusStrip>("statusStrip1").Items[0].Text });
+            Assert.Equal((int.Parse(dem[1]) - batchBanDau).ToString(), dem[0]);
+            Assert.Equal($"Hiện đang in được {dem[0]} thùng Mã KH01", dem[2]);
         }
 
         [Fact]
@@ -171,6 +194,14 @@ namespace BraroVo.Tests
                 m.Cho(() => m.Chu("lblTrangthaimayin") == "OFFLINE", "printer state re-read");
                 Assert.Equal("Đang bật Xilanh 2", m.Chu("lblXilanh2"));
             }
+            // The printer already running at start-up, and no customer code chosen.
+            using (ManHinh m = new ManHinh())
+            {
+                m.MayIn.TrangThai = 3;
+                m.Chay();
+                m.Bam("btnCapnhat");
+                m.Cho(() => m.Chu("lblSLdain") != "0" && m.Tim<StatusStrip>("statusStrip1").Items[0].Text == $"Hiện đang in được {m.Chu("lblSLdain")} thùng Mã ", "boxes counted");
+            }
         }
 
         [Fact]
@@ -231,6 +262,15 @@ namespace BraroVo.Tests
             using (ManHinh m = new ManHinh().Chay())
             {
                 m.DangNhap("belsavia", "1111");
+                m.Lam(() =>
+                {
+                    m.Tim<TextBox>("txtWidth").Text = "1l1";
+                    m.Tim<TextBox>("txtDelay").Text = "222";
+                    ManHinh.GoiOn(m.Tim<TextBox>("txtDelay"), "OnKeyDown", new KeyEventArgs(Keys.Return));
+                });
+                Assert.Equal("WidthPulse và DelayPulse phải là số nguyên", m.DongThongBao());
+                Assert.Equal("150", new AccessData().laythongsoPLC("WidthPulse", "Nhỏ vừa"));
+
                 m.Lam(() =>
                 {
                     m.Tim<RadioButton>("radNho").Checked = true;
