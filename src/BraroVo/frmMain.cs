@@ -1054,7 +1054,8 @@ namespace BraroVo
         /// <summary>
         /// Only whole numbers are saved, because setupThongSoPLC parses them; anything else is
         /// refused with a message and left in the inputs. The new values reach the PLC only if the
-        /// database update reports success (successcmd == 1). The inputs are cleared either way.
+        /// database update reports success (successcmd == 1). Whole numbers are cleared from the
+        /// inputs whether the update succeeds or not.
         /// </summary>
         private void btnXacNhan_Click_1(object sender, EventArgs e)
         {
