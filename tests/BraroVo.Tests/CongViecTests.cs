@@ -6,12 +6,12 @@ using Xunit;
 namespace BraroVo.Tests
 {
     /// <summary>
-    /// One test a job of JOBS.md, through frmMain and its dialogs.
+    /// One test for each thing the operator does, through frmMain and its dialogs.
     /// </summary>
     public class CongViecTests
     {
         [Fact]
-        public void J1_KhoiDong_DienCongViecTrangThaiMaKHXilanhVaThongSoPLC()
+        public void KhoiDong_DienCongViecTrangThaiMaKHXilanhVaThongSoPLC()
         {
             using (ManHinh m = new ManHinh())
             {
@@ -36,7 +36,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J2_ChonCongViec_GuiSLA()
+        public void ChonCongViec_GuiSLA()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -48,7 +48,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J3_ChonMaKH_GuiJDAVaHienMa_KhongChonThiBao()
+        public void ChonMaKH_GuiJDAVaHienMa_KhongChonThiBao()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -75,7 +75,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J4_Chay_CanMaKH_DemMoiThungKhiDangIn()
+        public void Chay_CanMaKH_DemMoiThungKhiDangIn()
         {
             using (ManHinh m = new ManHinh())
             {
@@ -118,7 +118,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J5_Dung_GuiHLDLuuSoLuongVaVeKhong()
+        public void Dung_GuiHLDLuuSoLuongVaVeKhong()
         {
             using (ManHinh m = new ManHinh())
             {
@@ -138,7 +138,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J6_Nguon_PRETuShutDown_STPTuOffline()
+        public void Nguon_PRETuShutDown_STPTuOffline()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -155,7 +155,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J7_LoiVaCanhBao_XoaDuoc_ConLoiKhongXoaDuocThiBao()
+        public void LoiVaCanhBao_XoaDuoc_ConLoiKhongXoaDuocThiBao()
         {
             using (ManHinh m = new ManHinh())
             {
@@ -184,7 +184,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J8_Refresh_DocLaiXilanhVaTrangThai()
+        public void Refresh_DocLaiXilanhVaTrangThai()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -205,7 +205,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J9_Xilanh_MotCaiMotLuc_TatThiReset_MatPLCThiBao()
+        public void Xilanh_MotCaiMotLuc_TatThiReset_MatPLCThiBao()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -224,7 +224,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J10_LoaiThung_GhiWidthDelayVaoMD50MD5()
+        public void LoaiThung_GhiWidthDelayVaoMD50MD5()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -235,7 +235,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J11_DangNhap_SaiHoacTrongThiBao_DungThiMo_NhanLaiThiDong()
+        public void DangNhap_SaiHoacTrongThiBao_DungThiMo_NhanLaiThiDong()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -257,7 +257,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J12_CapNhatThongSo_EnterLuuVaoCSDLNapLaiBangGhiPLC()
+        public void CapNhatThongSo_EnterLuuVaoCSDLNapLaiBangGhiPLC()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -286,7 +286,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J13_DSKhachHang_ThemXoa_TrongThiBao_cbbMaKHNapLai()
+        public void DSKhachHang_ThemXoa_TrongThiBao_cbbMaKHNapLai()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -314,7 +314,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J14_LichSuIn_HienCacLanDaLuu_MoiNhatTruoc()
+        public void LichSuIn_HienCacLanDaLuu_MoiNhatTruoc()
         {
             using (ManHinh m = new ManHinh().Chay())
             {
@@ -333,7 +333,7 @@ namespace BraroVo.Tests
         }
 
         [Fact]
-        public void J15_Thoat_HoiTruoc_DongThiNgatMayIn()
+        public void Thoat_HoiTruoc_DongThiNgatMayIn()
         {
             using (ManHinh m = new ManHinh().Chay())
             {

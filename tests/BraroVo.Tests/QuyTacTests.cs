@@ -5,7 +5,8 @@ using Xunit;
 namespace BraroVo.Tests
 {
     /// <summary>
-    /// The rules that the jobs rest on: the fault and warning panels, and the power command.
+    /// The rules that the operator's work rests on: the fault and warning panels, and the power
+    /// command.
     /// </summary>
     public class QuyTacTests
     {
